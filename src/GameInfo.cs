@@ -1,0 +1,8 @@
+using System.Collections.Generic;
+
+public class GameInfo
+{
+	public static GameInfo global = new GameInfo();
+
+	public List<Hero> heroes = new List<Hero>();
+}

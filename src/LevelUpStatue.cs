@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class LevelUpStatue : MonoBehaviour
+{
+	public bool isBusy;
+}
