@@ -4,25 +4,25 @@ public class LevelUpStatueArrow : MonoBehaviour
 {
 	private void LateUpdate()
 	{
-		bool flag = false;
+		bool heroHasSouls = false;
 		for (int i = 0; i < GameInfo.global.heroes.Count; i++)
 		{
 			// One hero with any soulGroups is enough; with no heroes the arrow stays hidden.
 			if (GameInfo.global.heroes[i].soulGroups.Count > 0)
 			{
-				flag = true;
+				heroHasSouls = true;
 				break;
 			}
 		}
 
 		if (this.spriteRenderer.gameObject.activeSelf)
 		{
-			if (!flag || this.statue.isBusy)
+			if (!heroHasSouls || this.statue.isBusy)
 			{
 				this.spriteRenderer.gameObject.SetActive(false);
 			}
 		}
-		else if (flag && !this.spriteRenderer.gameObject.activeSelf && !this.statue.isBusy)
+		else if (heroHasSouls && !this.spriteRenderer.gameObject.activeSelf && !this.statue.isBusy)
 		{
 			// Restarting the timer when shown makes each appearance begin from the start of the
 			// bob.
